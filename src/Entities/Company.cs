@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Shared.Data.Entities;
+
+public class Company
+{
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
+    public Guid Id { get; set; }
+}
