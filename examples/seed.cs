@@ -1,0 +1,14 @@
+#:package Microsoft.EntityFrameworkCore.Sqlite@10.0.15
+#:project ../src/Shared.csproj
+#:property PublishAot=false
+using Microsoft.EntityFrameworkCore;
+using Shared.Data;
+using Shared.Data.Entities;
+
+var options = new DbContextOptionsBuilder<DataContext>().UseSqlite("Data Source=backend.db").Options;
+using var db = new DataContext(options);
+db.Database.EnsureCreated();
+foreach (var status in db.Set<ActivityStatus>().OrderBy(s => s.Code))
+    Console.WriteLine($"{status.Id} {status.Code} {status.Description}");
+foreach (var company in db.Set<Company>())
+    Console.WriteLine($"Company {company.Id}");
