@@ -5,10 +5,8 @@ using Microsoft.EntityFrameworkCore;
 using Shared.Data;
 using Shared.Data.Entities;
 
-var options = new DbContextOptionsBuilder<DataContext>().UseSqlite("Data Source=backend.db").Options;
-using var db = new DataContext(options);
+using var db = new DataContext(new DbContextOptionsBuilder<DataContext>().UseSqlite("Data Source=backend.db").Options);
 db.Database.EnsureCreated();
 foreach (var status in db.Set<ActivityStatus>().OrderBy(s => s.Code))
     Console.WriteLine($"{status.Id} {status.Code} {status.Description}");
-foreach (var company in db.Set<Company>())
-    Console.WriteLine($"Company {company.Id}");
+Console.WriteLine($"Company {db.Set<Company>().Single().Id}");
