@@ -7,7 +7,7 @@ internal class ActivityStatusSeed
 {
     public static void Seed(ModelBuilder modelBuilder)
     {
-        var teamMembers = modelBuilder.Entity<ActivityStatus>();
+        var statuses = modelBuilder.Entity<ActivityStatus>();
         var data = new[]
         {
                 new ActivityStatus
@@ -27,6 +27,6 @@ internal class ActivityStatusSeed
                 }
             };
         // Editing these values later produces a migration that updates existing rows.
-        teamMembers.HasData(data);
+        statuses.HasData(data);
     }
 }
